@@ -2,7 +2,6 @@ using System;
 using Smart.Navigation.Context;
 using System.Xml.Serialization;
 using System.IO;
-using ITPassport.Controllers;
 using System.Windows.Forms;
 
 namespace ITPassport.Data
