@@ -86,9 +86,9 @@ namespace ITPassport.View
 			this.btn2_1.Text = "前へ";
 			this.btn2_1.UseVisualStyleBackColor = false;
 			this.btn2_1.Click += new System.EventHandler(this.btn2_1_Click);
-			this.btn2_1.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_1.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_1.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_1.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_1.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_1.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn2_2
 			// 
@@ -105,9 +105,9 @@ namespace ITPassport.View
 			this.btn2_2.Text = "次へ";
 			this.btn2_2.UseVisualStyleBackColor = false;
 			this.btn2_2.Click += new System.EventHandler(this.btn2_2_Click);
-			this.btn2_2.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_2.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_2.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_2.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_2.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_2.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn2_3
 			// 
@@ -124,9 +124,9 @@ namespace ITPassport.View
 			this.btn2_3.Text = "見直し";
 			this.btn2_3.UseVisualStyleBackColor = false;
 			this.btn2_3.Click += new System.EventHandler(this.btn2_3_Click);
-			this.btn2_3.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_3.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_3.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_3.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_3.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_3.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn2_9
 			// 
@@ -143,9 +143,9 @@ namespace ITPassport.View
 			this.btn2_9.Text = "中断";
 			this.btn2_9.UseVisualStyleBackColor = false;
 			this.btn2_9.Click += new System.EventHandler(this.btn2_9_Click);
-			this.btn2_9.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_9.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_9.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_9.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_9.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_9.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn2_10
 			// 
@@ -162,9 +162,9 @@ namespace ITPassport.View
 			this.btn2_10.Text = "終了";
 			this.btn2_10.UseVisualStyleBackColor = false;
 			this.btn2_10.Click += new System.EventHandler(this.btn2_10_Click);
-			this.btn2_10.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_10.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_10.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_10.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_10.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_10.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn2_5_1
 			// 
@@ -184,9 +184,9 @@ namespace ITPassport.View
 			this.btn2_5_1.UseVisualStyleBackColor = false;
 			this.btn2_5_1.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			this.btn2_5_1.Click += new System.EventHandler(this.answer_Click);
-			this.btn2_5_1.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_5_1.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_5_1.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_5_1.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_5_1.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_5_1.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn2_5_1.MouseEnter += new System.EventHandler(this.radioButton_MouseEnter);
 			this.btn2_5_1.MouseLeave += new System.EventHandler(this.radioButton_MouseLeave);
 			// 
@@ -208,9 +208,9 @@ namespace ITPassport.View
 			this.btn2_5_2.UseVisualStyleBackColor = false;
 			this.btn2_5_2.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			this.btn2_5_2.Click += new System.EventHandler(this.answer_Click);
-			this.btn2_5_2.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_5_2.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_5_2.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_5_2.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_5_2.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_5_2.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn2_5_2.MouseEnter += new System.EventHandler(this.radioButton_MouseEnter);
 			this.btn2_5_2.MouseLeave += new System.EventHandler(this.radioButton_MouseLeave);
 			// 
@@ -232,9 +232,9 @@ namespace ITPassport.View
 			this.btn2_5_3.UseVisualStyleBackColor = false;
 			this.btn2_5_3.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			this.btn2_5_3.Click += new System.EventHandler(this.answer_Click);
-			this.btn2_5_3.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_5_3.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_5_3.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_5_3.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_5_3.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_5_3.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn2_5_3.MouseEnter += new System.EventHandler(this.radioButton_MouseEnter);
 			this.btn2_5_3.MouseLeave += new System.EventHandler(this.radioButton_MouseLeave);
 			// 
@@ -256,9 +256,9 @@ namespace ITPassport.View
 			this.btn2_5_4.UseVisualStyleBackColor = false;
 			this.btn2_5_4.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			this.btn2_5_4.Click += new System.EventHandler(this.answer_Click);
-			this.btn2_5_4.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_5_4.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_5_4.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_5_4.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_5_4.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_5_4.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn2_5_4.MouseEnter += new System.EventHandler(this.radioButton_MouseEnter);
 			this.btn2_5_4.MouseLeave += new System.EventHandler(this.radioButton_MouseLeave);
 			// 
@@ -280,9 +280,9 @@ namespace ITPassport.View
 			this.btn2_6.UseVisualStyleBackColor = false;
 			this.btn2_6.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			this.btn2_6.Click += new System.EventHandler(this.btn2_6_Click);
-			this.btn2_6.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_6.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_6.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_6.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_6.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_6.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn2_6.MouseEnter += new System.EventHandler(this.radioButton_MouseEnter);
 			this.btn2_6.MouseLeave += new System.EventHandler(this.radioButton_MouseLeave);
 			// 
@@ -300,9 +300,9 @@ namespace ITPassport.View
 			this.btn2_4.Text = "採点";
 			this.btn2_4.UseVisualStyleBackColor = false;
 			this.btn2_4.Click += new System.EventHandler(this.btn2_4_Click);
-			this.btn2_4.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_4.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_4.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_4.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_4.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_4.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// label5
 			// 
@@ -329,9 +329,9 @@ namespace ITPassport.View
 			this.btn2_8.Text = "解答";
 			this.btn2_8.UseVisualStyleBackColor = false;
 			this.btn2_8.Click += new System.EventHandler(this.btn2_8_Click);
-			this.btn2_8.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_8.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_8.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_8.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_8.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_8.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// label6
 			// 
@@ -362,9 +362,9 @@ namespace ITPassport.View
 			this.btn2_7.UseVisualStyleBackColor = false;
 			this.btn2_7.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
 			this.btn2_7.Click += new System.EventHandler(this.btn2_7_Click);
-			this.btn2_7.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn2_7.Enter += new System.EventHandler(this.button_Enter);
-			this.btn2_7.Leave += new System.EventHandler(this.button_Leave);
+			this.btn2_7.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn2_7.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn2_7.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn2_7.MouseEnter += new System.EventHandler(this.radioButton_MouseEnter);
 			this.btn2_7.MouseLeave += new System.EventHandler(this.radioButton_MouseLeave);
 			// 

@@ -425,9 +425,9 @@ namespace ITPassport.View
 
 		/// <summary>
 		/// ボタン描画イベントハンドラ: the image, then the button's text over it (the art has none),
-		/// grey while disabled, and the dotted frame while focused.
+		/// grey while disabled, and the dotted frame while focused. ExplainView's buttons use it too.
 		/// </summary>
-		private void button_Paint(object sender, PaintEventArgs e)
+		internal static void button_Paint(object sender, PaintEventArgs e)
 		{
 			ButtonBase button = (ButtonBase)sender;
 			Rectangle r = button.ClientRectangle;
@@ -453,12 +453,12 @@ namespace ITPassport.View
 			}
 		}
 
-		private void button_Enter(object sender, EventArgs e)
+		internal static void button_Enter(object sender, EventArgs e)
 		{
 			((Control)sender).Invalidate();
 		}
 
-		private void button_Leave(object sender, EventArgs e)
+		internal static void button_Leave(object sender, EventArgs e)
 		{
 			((Control)sender).Invalidate();
 		}

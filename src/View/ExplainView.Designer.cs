@@ -74,9 +74,9 @@ namespace ITPassport.View
 			this.btn5_1.Text = "前へ";
 			this.btn5_1.UseVisualStyleBackColor = false;
 			this.btn5_1.Click += new System.EventHandler(this.btn5_1_Click);
-			this.btn5_1.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn5_1.Enter += new System.EventHandler(this.button_Enter);
-			this.btn5_1.Leave += new System.EventHandler(this.button_Leave);
+			this.btn5_1.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn5_1.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn5_1.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn5_2
 			// 
@@ -93,9 +93,9 @@ namespace ITPassport.View
 			this.btn5_2.Text = "次へ";
 			this.btn5_2.UseVisualStyleBackColor = false;
 			this.btn5_2.Click += new System.EventHandler(this.btn5_2_Click);
-			this.btn5_2.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn5_2.Enter += new System.EventHandler(this.button_Enter);
-			this.btn5_2.Leave += new System.EventHandler(this.button_Leave);
+			this.btn5_2.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn5_2.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn5_2.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn5_3
 			// 
@@ -112,9 +112,9 @@ namespace ITPassport.View
 			this.btn5_3.Text = "戻る";
 			this.btn5_3.UseVisualStyleBackColor = false;
 			this.btn5_3.Click += new System.EventHandler(this.btn5_3_Click);
-			this.btn5_3.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn5_3.Enter += new System.EventHandler(this.button_Enter);
-			this.btn5_3.Leave += new System.EventHandler(this.button_Leave);
+			this.btn5_3.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn5_3.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn5_3.Leave += new System.EventHandler(ExamView.button_Leave);
 			// 
 			// btn1_4
 			// 
@@ -131,9 +131,9 @@ namespace ITPassport.View
 			this.btn1_4.Text = "終了";
 			this.btn1_4.UseVisualStyleBackColor = false;
 			this.btn1_4.Click += new System.EventHandler(this.btn1_4_Click);
-			this.btn1_4.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
-			this.btn1_4.Enter += new System.EventHandler(this.button_Enter);
-			this.btn1_4.Leave += new System.EventHandler(this.button_Leave);
+			this.btn1_4.Paint += new System.Windows.Forms.PaintEventHandler(ExamView.button_Paint);
+			this.btn1_4.Enter += new System.EventHandler(ExamView.button_Enter);
+			this.btn1_4.Leave += new System.EventHandler(ExamView.button_Leave);
 			this.btn1_4.MouseEnter += new System.EventHandler(this.button_MouseEnter);
 			this.btn1_4.MouseLeave += new System.EventHandler(this.button_MouseLeave);
 			// 

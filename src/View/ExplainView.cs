@@ -150,45 +150,5 @@ namespace ITPassport.View
 			Button button = (Button)sender;
 			button.BackgroundImage = (Bitmap)ITPassport.Properties.Resources.ResourceManager.GetObject(button.Name + "n", ITPassport.Properties.Resources.Culture);
 		}
-
-		/// <summary>
-		/// ボタン描画イベントハンドラ: the image, then the button's text over it (the art has none),
-		/// grey while disabled, and the dotted frame while focused.
-		/// </summary>
-		private void button_Paint(object sender, PaintEventArgs e)
-		{
-			Button button = (Button)sender;
-			Rectangle r = button.ClientRectangle;
-
-			e.Graphics.DrawImage(button.BackgroundImage, r);
-			TextRenderer.DrawText(e.Graphics, button.Text, button.Font, r, button.Enabled ? button.ForeColor : SystemColors.GrayText,
-				TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-
-			//フォーカスが当たっていたら
-			if (button.Focused)
-			{
-				Pen p = new Pen(Color.Black, 1);
-				p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-				Point[] pts =
-				{
-					new Point(r.Left, r.Top),
-					new Point(r.Left, r.Bottom-1),
-					new Point(r.Right-1, r.Bottom-1),
-					new Point(r.Right-1, r.Top)
-				};
-				e.Graphics.DrawPolygon(p, pts);
-				p.Dispose();
-			}
-		}
-
-		private void button_Enter(object sender, EventArgs e)
-		{
-			((Control)sender).Invalidate();
-		}
-
-		private void button_Leave(object sender, EventArgs e)
-		{
-			((Control)sender).Invalidate();
-		}
 	}
 }
