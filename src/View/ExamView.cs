@@ -127,15 +127,7 @@ namespace ITPassport.View
 			showMarkState(eq);
 			btn2_6.Checked = eq.IsMark;
 
-			// 解答できる問題だけ選択肢を押せる
-			bool isSelect = result.canSelect(result.Index);
-			int answer = getAnswer(eq);
-			for (int i = 1; i <= 4; i++)
-			{
-				RadioButton radio = (RadioButton)this.Controls["btn2_5_" + i];
-				radio.Enabled = isSelect;
-				radio.Checked = (answer == i);
-			}
+			showAnswers(eq);
 
 			btn2_1.Enabled = result.canMovePrev();
 			btn2_2.Enabled = result.canMoveNext();
@@ -169,6 +161,22 @@ namespace ITPassport.View
 					pb.Bounds = new Rectangle(0, top, pb.Image.Width, pb.Image.Height);
 					top += pb.Height + 10;
 				}
+			}
+		}
+
+		/// <summary>
+		/// 選択肢ボタンの表示: usable only where the question can be answered, the chosen one checked
+		/// </summary>
+		private void showAnswers(ExamQuestion eq)
+		{
+			ExamResult result = this.Data.Exam.Result;
+			bool isSelect = result.canSelect(result.Index);
+			int answer = getAnswer(eq);
+			for (int i = 1; i <= 4; i++)
+			{
+				RadioButton radio = (RadioButton)this.Controls["btn2_5_" + i];
+				radio.Enabled = isSelect;
+				radio.Checked = (answer == i);
 			}
 		}
 
@@ -274,10 +282,7 @@ namespace ITPassport.View
 			{
 				eq.ReviewAnswer = answer;
 			}
-			for (int i = 1; i <= 4; i++)
-			{
-				((RadioButton)this.Controls["btn2_5_" + i]).Checked = (answer == i);
-			}
+			showAnswers(eq);
 		}
 
 		/// <summary>
