@@ -44,9 +44,6 @@ namespace ITPassport.View
 			}
 
 			InitializeComponent();
-
-			// The labels and buttons stay on the view over the picture bars: under Mono the
-			// children of a picture box made here are not drawn.
 		}
 
 		/// <summary>

@@ -38,9 +38,6 @@ namespace ITPassport.View
 			}
 
 			InitializeComponent();
-
-			// The labels stay on the view over the picture bar: under Mono the children of a
-			// picture box made here are not drawn.
 		}
 
 		/// <summary>

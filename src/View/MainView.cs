@@ -309,7 +309,13 @@ namespace ITPassport.View
 		//########## ラジオボタン画面描画押下時待機処理 ##########
 		private void radioButton_Click(object sender, EventArgs e)
 		{
-			radioButton_select((RadioButton)sender);
+			RadioButton btn = (RadioButton)sender;
+			// Mono は AutoCheck が無効でも Click の前に Checked を反転するので、先に元へ戻す
+			if (Type.GetType("Mono.Runtime") != null)
+			{
+				btn.Checked = !btn.Checked;
+			}
+			radioButton_select(btn);
 		}
 		private void radioButton_MouseClick(object sender, MouseEventArgs e)
 		{

@@ -72,17 +72,6 @@ namespace ITPassport.Tests
         }
 
         /// <summary>
-        /// Presses a key on a control, as a keyboard user does (the menu's exam buttons are chosen
-        /// with Enter: under Mono a click on a RadioButton with AutoCheck off toggles it by itself
-        /// before MainView's handler toggles it back).
-        /// </summary>
-        public void Press(string name, Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(name), new object[] { new KeyEventArgs(key) });
-            Application.DoEvents();
-        }
-
-        /// <summary>
         /// Runs the message loop until the condition holds or the time is up.
         /// </summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
@@ -97,7 +86,7 @@ namespace ITPassport.Tests
         }
 
         /// <summary>
-        /// Starts past exam 1 from the menu (Enter on its button, the time dialog answered with
+        /// Starts past exam 1 from the menu (a click on its button, the time dialog answered with
         /// its start button); options names the option check boxes to tick first.
         /// </summary>
         public void StartPastExam(params string[] options)
@@ -106,7 +95,7 @@ namespace ITPassport.Tests
             {
                 Find<CheckBox>(option).Checked = true;
             }
-            Press("radio1_1", Keys.Return);
+            Click("radio1_1");
             using (new Dialogs(Dialogs.Press("button1")))
             {
                 Click("btn1_1");

@@ -25,6 +25,22 @@ namespace ITPassport.Tests
         }
 
         [Fact]
+        public void A_click_chooses_one_past_exam_and_a_second_click_leaves_none()
+        {
+            using (App app = new App())
+            using (Dialogs dialogs = new Dialogs(Dialogs.Press("button1")))
+            {
+                app.Click("radio1_1");
+                app.Click("radio1_8");
+                Assert.False(app.Find<RadioButton>("radio1_1").Checked);
+                Assert.True(app.Find<RadioButton>("radio1_8").Checked);
+                app.Click("radio1_8");
+                app.Click("btn1_1");
+                Assert.Equal(new[] { "MessageDialog:試験の種類を選択してください。" }, dialogs.Seen);
+            }
+        }
+
+        [Fact]
         public void Exit_on_the_menu_asks_and_closes_only_on_yes()
         {
             using (App app = new App())
