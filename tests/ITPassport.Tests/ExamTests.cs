@@ -22,7 +22,7 @@ namespace ITPassport.Tests
         /// <summary>
         /// Question 1 answered right, question 2 wrong, the rest blank, then finished.
         /// </summary>
-        private static void takeAndFinish(App app)
+        internal static void takeAndFinish(App app)
         {
             app.StartPastExam();
             ExamResult result = app.Data.Exam.Result;
