@@ -214,7 +214,7 @@ namespace ITPassport.Data
                     }
                 }
             }
-            return true;
+            return false;
         }
         /// <summary>
         /// Single and Normal modes keep the current Index. Other modes go to the first matching

@@ -547,11 +547,13 @@ namespace ITPassport.View
             {
                 // Detaches the shared list buttons so showRecordData can add them to the new
                 // picture box.
-                foreach (Control ctl in pb.Controls)
+                foreach (Control ctl in new System.Collections.ArrayList(pb.Controls))
                 {
                     pb.Controls.Remove(ctl);
                 }
                 panel1.Controls.Remove(pb);
+                pb.Image.Dispose();
+                pb.Dispose();
                 pb = null;
                 //削除
                 Button btn = (Button)sender;

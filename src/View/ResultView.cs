@@ -87,6 +87,11 @@ namespace ITPassport.View
     protected Label[] lb_list2;
 
     /// <summary>
+    /// 番号・判定ラベルの共有フォント
+    /// </summary>
+    protected Font list_font;
+
+    /// <summary>
     /// 印刷対象ページ数
     /// </summary>
     protected int page_num;
@@ -137,6 +142,7 @@ namespace ITPassport.View
 
       Font f = new Font("ＭＳ Ｐゴシック",
         9, FontStyle.Underline, GraphicsUnit.Point, 128);
+      list_font = f;
       int max = 800;
       cb_list = new CheckBox[max];
       lb_list = new Label[max];
@@ -614,6 +620,14 @@ namespace ITPassport.View
         }
         this.panel1.Controls.Add(pb);
         g.Dispose();
+        pen.Dispose();
+        br_c1.Dispose();
+        br_c2.Dispose();
+        br_black.Dispose();
+        br_gray.Dispose();
+        br_orange.Dispose();
+        font_eximg.Dispose();
+        font_img.Dispose();
         #region ---リストの位置調整
         for (int i = 0; i < cnt; i++) {
           lb_list[i].Top = i * LIST_HEIGHT + 6;
@@ -791,6 +805,7 @@ namespace ITPassport.View
           }
         }
         g.Dispose();
+        graph_color.Dispose();
         #endregion
         #endregion
       }
@@ -1381,7 +1396,10 @@ namespace ITPassport.View
       Font f = lb.Font;
       lb.Font = new Font("ＭＳ Ｐゴシック",
         9, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 128);
-      f.Dispose();
+      // The font shared by all list labels stays; a label's own hover font is released.
+      if (f != list_font) {
+        f.Dispose();
+      }
     }
 
     /// <summary>
@@ -1392,7 +1410,9 @@ namespace ITPassport.View
       Font f = lb.Font;
       lb.Font = new Font("ＭＳ Ｐゴシック",
         9, FontStyle.Underline, GraphicsUnit.Point, 128);
-      f.Dispose();
+      if (f != list_font) {
+        f.Dispose();
+      }
     }
 
     /// <summary>
@@ -1403,7 +1423,9 @@ namespace ITPassport.View
       Font f = lb.Font;
       lb.Font = new Font("ＭＳ Ｐゴシック",
         9, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 128);
-      f.Dispose();
+      if (f != list_font) {
+        f.Dispose();
+      }
     }
 
     /// <summary>
@@ -1414,7 +1436,9 @@ namespace ITPassport.View
       Font f = lb.Font;
       lb.Font = new Font("ＭＳ Ｐゴシック",
         9, FontStyle.Underline, GraphicsUnit.Point, 128);
-      f.Dispose();
+      if (f != list_font) {
+        f.Dispose();
+      }
     }
 
     /// <summary>

@@ -450,10 +450,12 @@ namespace ITPassport.View
             pen.Dispose();
             brush1.Dispose();
             brush2.Dispose();
+            brush3.Dispose();
             brush4.Dispose();
             brush5.Dispose();
             font1.Dispose();
             font2.Dispose();
+            sf4.Dispose();
             g.Dispose();
         }
         private void vScrollBar1_ValueChanged(object sender, EventArgs e)

@@ -155,14 +155,19 @@ namespace ITPassport.View
         {
             Button button = (Button) sender;
             // The hover image is the resource named after the button plus "o", and "n" is the
-            // normal image. Renaming a button breaks the lookup.
+            // normal image. Renaming a button breaks the lookup. Each lookup gives a new bitmap,
+            // so the replaced one is disposed.
+            Image image = button.BackgroundImage;
             button.BackgroundImage = (Bitmap) Resources.ResourceManager.GetObject(button.Name + "o", Resources.Culture);
+            image.Dispose();
         }
 
         private void button_MouseLeave(object sender, EventArgs e)
         {
             Button button = (Button) sender;
+            Image image = button.BackgroundImage;
             button.BackgroundImage = (Bitmap) Resources.ResourceManager.GetObject(button.Name + "n", Resources.Culture);
+            image.Dispose();
         }
 
         private void button_Paint(object sender, PaintEventArgs e)
@@ -802,7 +807,8 @@ namespace ITPassport.View
                         this.panel1.Controls.Remove(this.pb);
                         // Disposing a control also disposes its child controls, so the reused list
                         // checkboxes are detached first; otherwise the next search would place
-                        // disposed checkboxes.
+                        // disposed checkboxes. Its list bitmap is not disposed with it.
+                        this.pb.Image.Dispose();
                         this.pb.Dispose();
                         this.pb = null;
                     }

@@ -104,6 +104,19 @@ namespace ITPassport.Tests
         }
 
         [Fact]
+        public void A_review_step_with_no_later_match_stays_and_says_so()
+        {
+            AppData data = loaded();
+            data.Exam.makeNewResult(1, data.Option, data.Custom);
+            ExamResult result = data.Exam.Result;
+            result.Questions[0].IsReview = true;
+            result.Questions[0].DummyMark = true;
+            result.Kind = ExamPutType.Mark;
+            Assert.False(result.moveNext());
+            Assert.Equal(0, result.Index);
+        }
+
+        [Fact]
         public void A_search_finds_by_half_width_katakana_and_by_lower_case()
         {
             AppData data = loaded();

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ITPassport.Data;
 using ITPassport.View;
@@ -138,6 +139,10 @@ namespace ITPassport.Tests
             using (App app = new App())
             {
                 takeAndFinish(app);
+                // hovering one question number leaves the font of the other rows whole
+                Label first = app.Find<Label>("lb_list0000");
+                typeof(Control).GetMethod("OnMouseEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(first, new object[] { EventArgs.Empty });
+                app.Find<Label>("lb_list0001").Font.GetHeight();
                 App.Click(app.Find<Label>("lb_list20000"));
                 Assert.IsType<ExplainView>(app.View);
                 string answer = app.Data.Title.Answer[right(app.Data.Exam.Result.Questions[0])];
