@@ -24,7 +24,7 @@ namespace ITPassport.View
         private int LIST_HEIGHT;
         private int LIST_MARGIN;
         private const int LIST_MOVE = 50;
-        private const int LIST_PB_MAX = 0x3e8;
+        private const int LIST_PB_MAX = 1000;
         private Label label1;
         private Panel panel1;
         protected PictureBox pb;
@@ -53,12 +53,12 @@ namespace ITPassport.View
             graphics.Dispose();
             image.Dispose();
             // AutoScaleMode is switched off only when both axes are exactly 96 DPI.
-            if ((dpiX == 0x60) && (dpiY == 0x60))
+            if ((dpiX == 96) && (dpiY == 96))
             {
                 base.AutoScaleMode = AutoScaleMode.None;
             }
             // Row pitch is 25 px, and checkboxes and text sit 6 px below each row's top.
-            this.LIST_HEIGHT = 0x19;
+            this.LIST_HEIGHT = 25;
             this.LIST_MARGIN = 6;
             this.InitializeComponent();
             this.pb = null;
@@ -272,7 +272,7 @@ namespace ITPassport.View
         private void drawAllSelectCheckFocus(CheckBox cb, bool focus)
         {
             // The unfocused pen overdraws the dotted outline in a fixed blue.
-            Pen line = new Pen(focus ? Color.Black : Color.FromArgb(0x34, 0x8a, 0xfe), 1f);
+            Pen line = new Pen(focus ? Color.Black : Color.FromArgb(52, 138, 254), 1f);
             line.DashStyle = DashStyle.Dot;
             this.drawCheckFocus(cb, this.pictureBox2, line);
             line.Dispose();
@@ -300,7 +300,7 @@ namespace ITPassport.View
             // Unfocused, the outline is redrawn in the row's own fill colour, the same alternating
             // colours used in showSearchData. This erases the dotted focus outline from the
             // bitmap.
-            Pen line = new Pen(focus ? Color.Black : ((num % 2) == 0) ? Color.FromArgb(0xcc, 0xe3, 0xfb) : Color.FromArgb(0xe8, 0xf1, 0xff), 1f);
+            Pen line = new Pen(focus ? Color.Black : ((num % 2) == 0) ? Color.FromArgb(204, 227, 251) : Color.FromArgb(232, 241, 255), 1f);
             line.DashStyle = focus ? DashStyle.Dot : DashStyle.Solid;
             this.drawCheckFocus(cb, (PictureBox) cb.Parent, line);
             line.Dispose();
@@ -725,7 +725,7 @@ namespace ITPassport.View
                 {
                     this.vScrollBar1.Value = 0;
                 }
-                else if ((height >= 0x13) && (this.list_count >= height))
+                else if ((height >= 19) && (this.list_count >= height))
                 {
                     if (this.vScrollBar1.Value > (this.list_count - height))
                     {
@@ -817,14 +817,14 @@ namespace ITPassport.View
                     // The list is one bitmap, 25 px per row. Example: 100 rows give 803 × 2500.
                     this.pb.Size = new Size(803, this.LIST_HEIGHT * this.list_count);
                     this.pb.Image = new Bitmap(this.pb.Width, this.pb.Height);
-                    Pen pen = new Pen(Color.FromArgb(143, 182, 0xff));
-                    SolidBrush brush = new SolidBrush(Color.FromArgb(0xcc, 0xe3, 0xfb));
-                    SolidBrush brush2 = new SolidBrush(Color.FromArgb(0xe8, 0xf1, 0xff));
+                    Pen pen = new Pen(Color.FromArgb(143, 182, 255));
+                    SolidBrush brush = new SolidBrush(Color.FromArgb(204, 227, 251));
+                    SolidBrush brush2 = new SolidBrush(Color.FromArgb(232, 241, 255));
                     SolidBrush brush3 = new SolidBrush(Color.Black);
-                    SolidBrush brush4 = new SolidBrush(Color.FromArgb(0x99, 0x99, 0x99));
-                    SolidBrush brush5 = new SolidBrush(Color.FromArgb(0xff, 0x80, 0x40));
-                    Font font = new Font("ＭＳ Ｐゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
-                    Font font2 = new Font("ＭＳ Ｐゴシック", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+                    SolidBrush brush4 = new SolidBrush(Color.FromArgb(153, 153, 153));
+                    SolidBrush brush5 = new SolidBrush(Color.FromArgb(255, 128, 64));
+                    Font font = new Font("ＭＳ Ｐゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+                    Font font2 = new Font("ＭＳ Ｐゴシック", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 128);
                     Graphics graphics = Graphics.FromImage(this.pb.Image);
                     graphics.DrawLine(pen, 0, 0, 0, this.pb.Height - 1);
                     graphics.DrawLine(pen, 0, this.pb.Height - 1, this.pb.Width - 1, this.pb.Height - 1);
@@ -841,16 +841,16 @@ namespace ITPassport.View
                             // Example: row 2 fills y 50 to 73, and its line is at y 74.
                             graphics.DrawLine(pen, 0, ((num5 + 1) * this.LIST_HEIGHT) - 1, this.pb.Width - 1, ((num5 + 1) * this.LIST_HEIGHT) - 1);
                             graphics.FillRectangle((num5 % 2) == 0 ? brush : brush2, 1, num5 * this.LIST_HEIGHT, this.pb.Width - 2, this.LIST_HEIGHT - 1);
-                            this.cb_list[num5].Location = new Point(0x31, (num5 * this.LIST_HEIGHT) + num4);
+                            this.cb_list[num5].Location = new Point(49, (num5 * this.LIST_HEIGHT) + num4);
                             this.cb_list[num5].Name = string.Format("cb_list{0:D4}", num5);
                             // Ticks are restored from IsCheck, so returning to this view with
                             // isSearch false shows the earlier selection.
                             this.cb_list[num5].Checked = exam.IsCheck;
                             this.pb.Controls.Add(this.cb_list[num5]);
-                            graphics.DrawString(this.Data.Title.Exam[quest.Id], font2, brush3, (float)0x80, (float)((num5 * this.LIST_HEIGHT) + num4));
-                            graphics.DrawString("問" + quest.No.ToString(), font2, brush3, (float)0x14b, (float)((num5 * this.LIST_HEIGHT) + num4));
-                            graphics.DrawString(this.Data.Title.Category[quest.Category], font, brush3, (float)440f, (float)((num5 * this.LIST_HEIGHT) + num4));
-                            graphics.DrawString(string.Format("{0} {1}", quest.Class, this.Data.Title.Class[quest.Class]), font, brush3, (float)0x245, (float)((num5 * this.LIST_HEIGHT) + num4));
+                            graphics.DrawString(this.Data.Title.Exam[quest.Id], font2, brush3, 128, (num5 * this.LIST_HEIGHT) + num4);
+                            graphics.DrawString("問" + quest.No.ToString(), font2, brush3, 331, (num5 * this.LIST_HEIGHT) + num4);
+                            graphics.DrawString(this.Data.Title.Category[quest.Category], font, brush3, 440, (num5 * this.LIST_HEIGHT) + num4);
+                            graphics.DrawString(string.Format("{0} {1}", quest.Class, this.Data.Title.Class[quest.Class]), font, brush3, 581, (num5 * this.LIST_HEIGHT) + num4);
                             num5++;
                         }
                     }
@@ -879,7 +879,7 @@ namespace ITPassport.View
                         ExamQuestion exam2 = result.Questions[k];
                         if (exam2.IsMark)
                         {
-                            this.cb_list[num5].Location = new Point(0x31, (num5 * this.LIST_HEIGHT) + num4);
+                            this.cb_list[num5].Location = new Point(49, (num5 * this.LIST_HEIGHT) + num4);
                             num5++;
                         }
                     }
