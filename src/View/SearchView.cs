@@ -71,9 +71,9 @@ namespace ITPassport.View
             this.rerocate_Control(this.checkBox1, this.pictureBox2);
             // The checkboxes are created once and reused for every search, so at most 800 rows can
             // carry one.
-            int num2 = 800;
-            this.cb_list = new CheckBox[num2];
-            for (int i = 0; i < num2; i++)
+            int count = 800;
+            this.cb_list = new CheckBox[count];
+            for (int i = 0; i < count; i++)
             {
                 this.cb_list[i] = new CheckBox();
                 this.cb_list[i].Size = new Size(15, 14);
@@ -189,25 +189,25 @@ namespace ITPassport.View
 
         private void cbList_Enter(object sender, EventArgs e)
         {
-            CheckBox box = (CheckBox) sender;
-            this.drawListCheckFocus(box, true);
+            CheckBox cb = (CheckBox) sender;
+            this.drawListCheckFocus(cb, true);
             // This counts the rows visible in the panel, and a partial row of at least 15 px also
             // counts. Example: a height of 490 gives 19 full rows with 15 px left over, so 20.
-            int num = this.panel1.Height / this.LIST_HEIGHT;
-            if ((this.panel1.Height - (num * this.LIST_HEIGHT)) >= 15)
+            int rows = this.panel1.Height / this.LIST_HEIGHT;
+            if ((this.panel1.Height - (rows * this.LIST_HEIGHT)) >= 15)
             {
-                num++;
+                rows++;
             }
-            int num2 = int.Parse(box.Name.Substring(box.Name.Length - 4));
+            int index = int.Parse(cb.Name.Substring(cb.Name.Length - 4));
             // The list scrolls only as far as needed. Example: with 19 rows visible, focusing row
             // 30 at Value 0 sets Value to 12.
-            if (num2 < this.vScrollBar1.Value)
+            if (index < this.vScrollBar1.Value)
             {
-                this.vScrollBar1.Value = num2;
+                this.vScrollBar1.Value = index;
             }
-            else if (num2 > ((this.vScrollBar1.Value + num) - 1))
+            else if (index > ((this.vScrollBar1.Value + rows) - 1))
             {
-                this.vScrollBar1.Value = num2 - (num - 1);
+                this.vScrollBar1.Value = index - (rows - 1);
             }
         }
 
@@ -219,47 +219,46 @@ namespace ITPassport.View
 
         private void changeCheckboxStatus(CheckBox cb)
         {
-            int num;
             if (cb.Name == "checkBox1")
             {
                 // checkBox1 has AutoCheck off and is three-state, so it is toggled here. Checked
                 // or Indeterminate becomes Unchecked, Unchecked becomes Checked, and only the
                 // first list_count rows follow it.
                 this.checkBox1.CheckState = cb.CheckState != CheckState.Unchecked ? CheckState.Unchecked : CheckState.Checked;
-                for (num = 0; num < this.list_count; num++)
+                for (int i = 0; i < this.list_count; i++)
                 {
                     if (this.checkBox1.CheckState == CheckState.Checked)
                     {
-                        this.cb_list[num].Checked = true;
+                        this.cb_list[i].Checked = true;
                     }
                     else if (this.checkBox1.CheckState == CheckState.Unchecked)
                     {
-                        this.cb_list[num].Checked = false;
+                        this.cb_list[i].Checked = false;
                     }
                 }
             }
             else
             {
                 // All rows ticked gives Checked, none ticked gives Unchecked, and a mix gives
-                // Indeterminate. With list_count 0 both flags stay true, which gives Checked.
-                bool flag = true;
-                bool flag2 = true;
+                // Indeterminate. With list_count 0 both stay true, which gives Checked.
+                bool allChecked = true;
+                bool noneChecked = true;
                 for (int i = 0; i < this.list_count; i++)
                 {
                     if (!this.cb_list[i].Checked)
                     {
-                        flag = false;
+                        allChecked = false;
                     }
                     else
                     {
-                        flag2 = false;
+                        noneChecked = false;
                     }
                 }
-                if (flag)
+                if (allChecked)
                 {
                     this.checkBox1.CheckState = CheckState.Checked;
                 }
-                else if (flag2)
+                else if (noneChecked)
                 {
                     this.checkBox1.CheckState = CheckState.Unchecked;
                 }
@@ -296,11 +295,11 @@ namespace ITPassport.View
 
         private void drawListCheckFocus(CheckBox cb, bool focus)
         {
-            int num = int.Parse(cb.Name.Substring(cb.Name.Length - 4));
+            int index = int.Parse(cb.Name.Substring(cb.Name.Length - 4));
             // Unfocused, the outline is redrawn in the row's own fill colour, the same alternating
             // colours used in showSearchData. This erases the dotted focus outline from the
             // bitmap.
-            Pen line = new Pen(focus ? Color.Black : ((num % 2) == 0) ? Color.FromArgb(204, 227, 251) : Color.FromArgb(232, 241, 255), 1f);
+            Pen line = new Pen(focus ? Color.Black : ((index % 2) == 0) ? Color.FromArgb(204, 227, 251) : Color.FromArgb(232, 241, 255), 1f);
             line.DashStyle = focus ? DashStyle.Dot : DashStyle.Solid;
             this.drawCheckFocus(cb, (PictureBox) cb.Parent, line);
             line.Dispose();
@@ -579,9 +578,9 @@ namespace ITPassport.View
         private bool makeCheckedSearchData(bool isExam = true)
         {
             ExamResult result = this.Data.Exam.SearchResult;
-            bool flag = false;
+            bool anyChecked = false;
             int count = result.Questions.Count;
-            int num2 = 0;
+            int cbIndex = 0;
             for (int i = 0; i < count; i++)
             {
                 ExamQuestion question = result.Questions[i];
@@ -589,34 +588,33 @@ namespace ITPassport.View
                 {
                     // cb_list is indexed only over IsMark questions, in the order showSearchData
                     // drew them. Unmarked questions are always cleared.
-                    question.IsCheck = this.cb_list[num2].Checked;
+                    question.IsCheck = this.cb_list[cbIndex].Checked;
                     if (question.IsCheck)
                     {
-                        flag = true;
+                        anyChecked = true;
                     }
-                    num2++;
+                    cbIndex++;
                 }
                 else
                 {
                     question.IsCheck = false;
                 }
             }
-            if (flag)
+            if (anyChecked)
             {
-                ExamResult result2 = new ExamResult();
-                result2.Kind = ExamPutType.Search;
-                result2.Option = new OptionData(result.Option);
+                ExamResult newResult = new ExamResult();
+                newResult.Kind = ExamPutType.Search;
+                newResult.Option = new OptionData(result.Option);
                 for (int j = 0; j < count; j++)
                 {
-                    ExamQuestion question2 = result.Questions[j];
-                    Question quest = question2.Quest;
-                    if ((quest.Type == ExamQuestType.Single) || !isExam)
+                    ExamQuestion question = result.Questions[j];
+                    if ((question.Quest.Type == ExamQuestType.Single) || !isExam)
                     {
-                        if (question2.IsCheck)
+                        if (question.IsCheck)
                         {
-                            ExamQuestion item = new ExamQuestion(question2);
-                            item.IsReview = true;
-                            result2.Questions.Add(item);
+                            ExamQuestion copy = new ExamQuestion(question);
+                            copy.IsReview = true;
+                            newResult.Questions.Add(copy);
                         }
                     }
                     else
@@ -625,36 +623,36 @@ namespace ITPassport.View
                         // entries. If any entry in the block is ticked, the whole block is copied,
                         // and only the ticked entries are flagged for review. The j += 3 together
                         // with the loop's j++ moves to the next block.
-                        bool flag2 = false;
+                        bool groupChecked = false;
                         for (int k = j; k < (j + 4); k++)
                         {
                             if (result.Questions[k].IsCheck)
                             {
-                                flag2 = true;
+                                groupChecked = true;
                                 break;
                             }
                         }
-                        if (flag2)
+                        if (groupChecked)
                         {
-                            for (int m = j; m < (j + 4); m++)
+                            for (int k = j; k < (j + 4); k++)
                             {
-                                ExamQuestion question4 = new ExamQuestion(result.Questions[m]);
-                                if (question4.IsCheck)
+                                ExamQuestion copy = new ExamQuestion(result.Questions[k]);
+                                if (copy.IsCheck)
                                 {
-                                    question4.IsReview = true;
+                                    copy.IsReview = true;
                                 }
-                                result2.Questions.Add(question4);
+                                newResult.Questions.Add(copy);
                             }
                         }
                         j += 3;
                     }
                 }
-                result2.SetMultiQuestMargin();
-                this.Data.Exam.Result = result2;
+                newResult.SetMultiQuestMargin();
+                this.Data.Exam.Result = newResult;
             }
             // When nothing is ticked, Data.Exam.Result is left unchanged and the caller does not
             // navigate.
-            return flag;
+            return anyChecked;
         }
 
         public override void OnViewClose()
@@ -677,32 +675,32 @@ namespace ITPassport.View
         {
             if (this.vScrollBar1.Visible)
             {
-                int num2;
+                int mouseWheelDirection;
                 if (SystemInformation.MouseWheelScrollLines == -1)
                 {
                     // Delta is 120 per notch. With 3 lines per notch, one notch toward the user
                     // gives -3, and subtracting it moves 3 rows down. A setting of -1 means a page
                     // per notch, so LargeChange is used instead.
-                    num2 = (e.Delta * this.vScrollBar1.LargeChange) / 120;
+                    mouseWheelDirection = (e.Delta * this.vScrollBar1.LargeChange) / 120;
                 }
                 else
                 {
-                    num2 = (e.Delta * SystemInformation.MouseWheelScrollLines) / 120;
+                    mouseWheelDirection = (e.Delta * SystemInformation.MouseWheelScrollLines) / 120;
                 }
                 // This is the same cap as recalcList, list_count minus the visible rows, so wheel
                 // scrolling and thumb dragging stop at the same place.
-                int num = this.vScrollBar1.Maximum - 9;
-                if (this.vScrollBar1.Minimum > (this.vScrollBar1.Value - num2))
+                int max = this.vScrollBar1.Maximum - 9;
+                if (this.vScrollBar1.Minimum > (this.vScrollBar1.Value - mouseWheelDirection))
                 {
                     this.vScrollBar1.Value = this.vScrollBar1.Minimum;
                 }
-                else if (num < (this.vScrollBar1.Value - num2))
+                else if (max < (this.vScrollBar1.Value - mouseWheelDirection))
                 {
-                    this.vScrollBar1.Value = num;
+                    this.vScrollBar1.Value = max;
                 }
                 else
                 {
-                    this.vScrollBar1.Value -= num2;
+                    this.vScrollBar1.Value -= mouseWheelDirection;
                 }
             }
         }
@@ -714,27 +712,27 @@ namespace ITPassport.View
 
         private void recalcList()
         {
-            int height;
+            int rows;
             // Data may still be null when a resize arrives.
             if ((this.Data != null) && (this.Data.Exam.SearchResult != null))
             {
-                height = this.panel1.Height / this.LIST_HEIGHT;
+                rows = this.panel1.Height / this.LIST_HEIGHT;
                 // The scrollbar is shown only when more full rows exist than fit in the panel.
-                this.vScrollBar1.Visible = this.list_count > height;
-                if ((this.vScrollBar1.Value > 0) && (this.list_count <= height))
+                this.vScrollBar1.Visible = this.list_count > rows;
+                if ((this.vScrollBar1.Value > 0) && (this.list_count <= rows))
                 {
                     this.vScrollBar1.Value = 0;
                 }
-                else if ((height >= 19) && (this.list_count >= height))
+                else if ((rows >= 19) && (this.list_count >= rows))
                 {
-                    if (this.vScrollBar1.Value > (this.list_count - height))
+                    if (this.vScrollBar1.Value > (this.list_count - rows))
                     {
-                        this.vScrollBar1.Value = this.list_count - height;
+                        this.vScrollBar1.Value = this.list_count - rows;
                     }
                     // With the default LargeChange of 10, the thumb reaches at most Maximum - 9.
                     // Example: 50 rows and 19 visible give Maximum 40, so the top row can be at
                     // most 31 = 50 - 19, and the last row then sits at the bottom.
-                    this.vScrollBar1.Maximum = (this.list_count - (height - 10)) - 1;
+                    this.vScrollBar1.Maximum = (this.list_count - (rows - 10)) - 1;
                 }
             }
         }
@@ -754,38 +752,36 @@ namespace ITPassport.View
             // All 800 checkboxes and the header are cleared first, so no ticks carry over from an
             // earlier list.
             this.checkBox1.CheckState = CheckState.Unchecked;
-            for (int num = 0; num < this.cb_list.Length; num++)
+            for (int i = 0; i < this.cb_list.Length; i++)
             {
-                this.cb_list[num].Checked = false;
+                this.cb_list[i].Checked = false;
             }
             if (isSearch)
             {
                 this.Data.Exam.makeSearchResult(this.textBox1.Text);
             }
             ExamResult result = this.Data.Exam.SearchResult;
-            int num3 = 0;
+            int markCount = 0;
             foreach (ExamQuestion question in result.Questions)
             {
                 if (question.IsMark)
                 {
-                    num3++;
+                    markCount++;
                 }
             }
-            MessageDialog dialog = null;
             // When the marked count exceeds the limit from resources, the list is hidden and
             // list_count is 0, so the Tab handlers and the tick copy see an empty list.
-            if (num3 > int.Parse(Resources.QuestionsCountLimit))
+            if (markCount > int.Parse(Resources.QuestionsCountLimit))
             {
                 this.list_count = 0;
                 this.label2.Text = "";
                 this.panel1.Visible = false;
                 this.vScrollBar1.Visible = false;
-                dialog = new MessageDialog(MessageDialogType.SearchLimitOver, 0);
-                dialog.ShowDialog();
+                new MessageDialog(MessageDialogType.SearchLimitOver, 0).ShowDialog();
             }
             else
             {
-                this.list_count = num3;
+                this.list_count = markCount;
                 this.label2.Text = this.list_count.ToString() + "問あります。";
                 if (this.list_count == 0)
                 {
@@ -818,69 +814,68 @@ namespace ITPassport.View
                     this.pb.Size = new Size(803, this.LIST_HEIGHT * this.list_count);
                     this.pb.Image = new Bitmap(this.pb.Width, this.pb.Height);
                     Pen pen = new Pen(Color.FromArgb(143, 182, 255));
-                    SolidBrush brush = new SolidBrush(Color.FromArgb(204, 227, 251));
+                    SolidBrush brush1 = new SolidBrush(Color.FromArgb(204, 227, 251));
                     SolidBrush brush2 = new SolidBrush(Color.FromArgb(232, 241, 255));
                     SolidBrush brush3 = new SolidBrush(Color.Black);
                     SolidBrush brush4 = new SolidBrush(Color.FromArgb(153, 153, 153));
                     SolidBrush brush5 = new SolidBrush(Color.FromArgb(255, 128, 64));
-                    Font font = new Font("ＭＳ Ｐゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+                    Font font1 = new Font("ＭＳ Ｐゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
                     Font font2 = new Font("ＭＳ Ｐゴシック", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 128);
                     Graphics graphics = Graphics.FromImage(this.pb.Image);
                     graphics.DrawLine(pen, 0, 0, 0, this.pb.Height - 1);
                     graphics.DrawLine(pen, 0, this.pb.Height - 1, this.pb.Width - 1, this.pb.Height - 1);
                     graphics.DrawLine(pen, this.pb.Width - 1, 0, this.pb.Width - 1, this.pb.Height - 1);
-                    int num4 = this.LIST_MARGIN;
-                    int num5 = 0;
+                    int row = 0;
                     for (int i = 0; i < result.Questions.Count; i++)
                     {
-                        ExamQuestion exam = result.Questions[i];
-                        if (exam.IsMark)
+                        ExamQuestion question = result.Questions[i];
+                        if (question.IsMark)
                         {
-                            Question quest = exam.Quest;
+                            Question quest = question.Quest;
                             // Each row draws its own bottom line and fills the 24 px above it.
                             // Example: row 2 fills y 50 to 73, and its line is at y 74.
-                            graphics.DrawLine(pen, 0, ((num5 + 1) * this.LIST_HEIGHT) - 1, this.pb.Width - 1, ((num5 + 1) * this.LIST_HEIGHT) - 1);
-                            graphics.FillRectangle((num5 % 2) == 0 ? brush : brush2, 1, num5 * this.LIST_HEIGHT, this.pb.Width - 2, this.LIST_HEIGHT - 1);
-                            this.cb_list[num5].Location = new Point(49, (num5 * this.LIST_HEIGHT) + num4);
-                            this.cb_list[num5].Name = string.Format("cb_list{0:D4}", num5);
+                            graphics.DrawLine(pen, 0, ((row + 1) * this.LIST_HEIGHT) - 1, this.pb.Width - 1, ((row + 1) * this.LIST_HEIGHT) - 1);
+                            graphics.FillRectangle((row % 2) == 0 ? brush1 : brush2, 1, row * this.LIST_HEIGHT, this.pb.Width - 2, this.LIST_HEIGHT - 1);
+                            this.cb_list[row].Location = new Point(49, (row * this.LIST_HEIGHT) + this.LIST_MARGIN);
+                            this.cb_list[row].Name = string.Format("cb_list{0:D4}", row);
                             // Ticks are restored from IsCheck, so returning to this view with
                             // isSearch false shows the earlier selection.
-                            this.cb_list[num5].Checked = exam.IsCheck;
-                            this.pb.Controls.Add(this.cb_list[num5]);
-                            graphics.DrawString(this.Data.Title.Exam[quest.Id], font2, brush3, 128, (num5 * this.LIST_HEIGHT) + num4);
-                            graphics.DrawString("問" + quest.No.ToString(), font2, brush3, 331, (num5 * this.LIST_HEIGHT) + num4);
-                            graphics.DrawString(this.Data.Title.Category[quest.Category], font, brush3, 440, (num5 * this.LIST_HEIGHT) + num4);
-                            graphics.DrawString(string.Format("{0} {1}", quest.Class, this.Data.Title.Class[quest.Class]), font, brush3, 581, (num5 * this.LIST_HEIGHT) + num4);
-                            num5++;
+                            this.cb_list[row].Checked = question.IsCheck;
+                            this.pb.Controls.Add(this.cb_list[row]);
+                            graphics.DrawString(this.Data.Title.Exam[quest.Id], font2, brush3, 128, (row * this.LIST_HEIGHT) + this.LIST_MARGIN);
+                            graphics.DrawString("問" + quest.No.ToString(), font2, brush3, 331, (row * this.LIST_HEIGHT) + this.LIST_MARGIN);
+                            graphics.DrawString(this.Data.Title.Category[quest.Category], font1, brush3, 440, (row * this.LIST_HEIGHT) + this.LIST_MARGIN);
+                            graphics.DrawString(string.Format("{0} {1}", quest.Class, this.Data.Title.Class[quest.Class]), font1, brush3, 581, (row * this.LIST_HEIGHT) + this.LIST_MARGIN);
+                            row++;
                         }
                     }
                     this.panel1.Controls.Add(this.pb);
                     pen.Dispose();
-                    brush.Dispose();
+                    brush1.Dispose();
                     brush2.Dispose();
                     brush3.Dispose();
                     brush4.Dispose();
                     brush5.Dispose();
-                    font.Dispose();
+                    font1.Dispose();
                     font2.Dispose();
                     graphics.Dispose();
-                    if (num5 > 0)
+                    if (row > 0)
                     {
                         // The header state is brought in line with the restored ticks.
                         this.changeCheckboxStatus(this.cb_list[0]);
                     }
                     this.panel1.Visible = true;
                     this.recalcList();
-                    num5 = 0;
+                    row = 0;
                     // The positions are set again after the picture box joins the panel and
                     // recalcList runs. Keep both passes on the same row offsets.
                     for (int k = 0; k < result.Questions.Count; k++)
                     {
-                        ExamQuestion exam2 = result.Questions[k];
-                        if (exam2.IsMark)
+                        ExamQuestion question = result.Questions[k];
+                        if (question.IsMark)
                         {
-                            this.cb_list[num5].Location = new Point(49, (num5 * this.LIST_HEIGHT) + num4);
-                            num5++;
+                            this.cb_list[row].Location = new Point(49, (row * this.LIST_HEIGHT) + this.LIST_MARGIN);
+                            row++;
                         }
                     }
                 }
@@ -942,21 +937,20 @@ namespace ITPassport.View
         {
             if (e.KeyCode == Keys.Tab)
             {
-                CheckBox box = (CheckBox) sender;
-                if (e.Shift && (box.Name == "cb_list0000"))
+                CheckBox cb = (CheckBox) sender;
+                if (e.Shift && (cb.Name == "cb_list0000"))
                 {
                     this.btn8_2.Focus();
                 }
                 else if ((this.list_count > 0) && !e.Shift)
                 {
-                    if (box.Name == "checkBox1")
+                    if (cb.Name == "checkBox1")
                     {
                         this.btn1_4.Focus();
                     }
                     else
                     {
-                        string str = $"cb_list{this.list_count - 1:D4}";
-                        if (box.Name == str)
+                        if (cb.Name == $"cb_list{this.list_count - 1:D4}")
                         {
                             this.checkBox1.Focus();
                         }
