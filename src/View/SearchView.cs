@@ -55,7 +55,7 @@ namespace ITPassport.View
             // AutoScaleMode is switched off only when both axes are exactly 96 DPI.
             if ((dpiX == 96) && (dpiY == 96))
             {
-                base.AutoScaleMode = AutoScaleMode.None;
+                this.AutoScaleMode = AutoScaleMode.None;
             }
             // Row pitch is 25 px, and checkboxes and text sit 6 px below each row's top.
             this.LIST_HEIGHT = 25;
@@ -92,7 +92,7 @@ namespace ITPassport.View
                 this.cb_list[i].PreviewKeyDown += new PreviewKeyDownEventHandler(this.checkBox_PreviewKeyDown);
             }
             // Wheel events on the view itself scroll the list.
-            base.MouseWheel += new MouseEventHandler(this.panel_MouseWheel);
+            this.MouseWheel += new MouseEventHandler(this.panel_MouseWheel);
         }
 
         protected override void Dispose(bool disposing)
@@ -106,7 +106,7 @@ namespace ITPassport.View
 
         private void btn3_7_Click(object sender, EventArgs e)
         {
-            base.Navigator.Forward(Views.Main);
+            this.Navigator.Forward(Views.Main);
         }
 
         private void btn4_1_Click(object sender, EventArgs e)
@@ -114,7 +114,7 @@ namespace ITPassport.View
             // The application exits only when the user confirms with Yes.
             if (new MessageDialog(MessageDialogType.ExitApp, 0).ShowDialog() == DialogResult.Yes)
             {
-                base.Navigator.Exit();
+                this.Navigator.Exit();
             }
         }
 
@@ -127,7 +127,7 @@ namespace ITPassport.View
         {
             if (this.makeCheckedSearchData(true))
             {
-                base.Navigator.Forward(Views.Exam);
+                this.Navigator.Forward(Views.Exam);
             }
         }
 
@@ -135,7 +135,7 @@ namespace ITPassport.View
         {
             if (this.makeCheckedSearchData(false))
             {
-                base.Navigator.Forward(Views.Explain);
+                this.Navigator.Forward(Views.Explain);
             }
         }
 
@@ -739,7 +739,7 @@ namespace ITPassport.View
 
         private void rerocate_Control(Control ctl, PictureBox pb)
         {
-            base.Controls.Remove(ctl);
+            this.Controls.Remove(ctl);
             pb.Controls.Add(ctl);
             // This converts view coordinates into picture box coordinates. Example: textBox1 at
             // (102, 84) on pictureBox2 at (102, 65) ends at (0, 19).
