@@ -74,7 +74,7 @@ namespace ITPassport.View
             this.btn1_4.Size = new System.Drawing.Size(67, 28);
             this.btn1_4.TabIndex = 1;
             this.btn1_4.UseVisualStyleBackColor = false;
-            this.btn1_4.Click += new System.EventHandler(this.btn4_1_Click);
+            this.btn1_4.Click += new System.EventHandler(this.btn1_4_Click);
             this.btn1_4.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
             this.btn1_4.MouseLeave += new System.EventHandler(this.button_MouseLeave);
             this.btn1_4.MouseEnter += new System.EventHandler(this.button_MouseEnter);

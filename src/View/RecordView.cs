@@ -155,7 +155,7 @@ namespace ITPassport.View
             this.Navigator.Forward(Views.Main);
         }
 
-        private void btn4_1_Click(object sender, EventArgs e)
+        private void btn1_4_Click(object sender, EventArgs e)
         {
             MessageDialog dialog = new MessageDialog(MessageDialogType.ExitApp, 0);
             if (dialog.ShowDialog() == DialogResult.Yes)

@@ -109,7 +109,7 @@ namespace ITPassport.View
             this.Navigator.Forward(Views.Main);
         }
 
-        private void btn4_1_Click(object sender, EventArgs e)
+        private void btn1_4_Click(object sender, EventArgs e)
         {
             // The application exits only when the user confirms with Yes.
             if (new MessageDialog(MessageDialogType.ExitApp, 0).ShowDialog() == DialogResult.Yes)
@@ -344,7 +344,7 @@ namespace ITPassport.View
             this.btn1_4.Size = new System.Drawing.Size(67, 28);
             this.btn1_4.TabIndex = 604;
             this.btn1_4.UseVisualStyleBackColor = false;
-            this.btn1_4.Click += new System.EventHandler(this.btn4_1_Click);
+            this.btn1_4.Click += new System.EventHandler(this.btn1_4_Click);
             this.btn1_4.Paint += new System.Windows.Forms.PaintEventHandler(this.button_Paint);
             this.btn1_4.MouseEnter += new System.EventHandler(this.button_MouseEnter);
             this.btn1_4.Enter += new System.EventHandler(this.button_Enter);
