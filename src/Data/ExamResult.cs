@@ -143,7 +143,7 @@ namespace ITPassport.Data
             ExamQuestion quest = Questions[Index];
             if (quest.Quest.Type == ExamQuestType.Multi)
             {
-                if ((Index - MQMargin) / 4 == (Index - MQMargin - 1) / 4)
+                if ((Index - MQMargin) / MultiQuestion.QUESTION_NUM == (Index - MQMargin - 1) / MultiQuestion.QUESTION_NUM)
                 {
                     Index -= 1;
                     return true;
@@ -162,7 +162,7 @@ namespace ITPassport.Data
                         {
                             // Lands on the last member of the group. With MQMargin 2 and i 8, this
                             // gives 4 + 5 = 9, the end of group 6..9.
-                            Index = (i - MQMargin) / 4 * 4 + (4 + MQMargin - 1);
+                            Index = (i - MQMargin) / MultiQuestion.QUESTION_NUM * MultiQuestion.QUESTION_NUM + (MultiQuestion.QUESTION_NUM + MQMargin - 1);
                         }
                         else
                         {
@@ -185,7 +185,7 @@ namespace ITPassport.Data
             ExamQuestion quest = Questions[Index];
             if (quest.Quest.Type == ExamQuestType.Multi)
             {
-                if ((Index - MQMargin) / 4 == (Index - MQMargin + 1) / 4)
+                if ((Index - MQMargin) / MultiQuestion.QUESTION_NUM == (Index - MQMargin + 1) / MultiQuestion.QUESTION_NUM)
                 {
                     Index += 1;
                     return true;
@@ -204,7 +204,7 @@ namespace ITPassport.Data
                         {
                             // Lands on the first member of the group. With MQMargin 2 and i 8,
                             // this gives 4 + 2 = 6.
-                            Index = (i - MQMargin) / 4 * 4 + MQMargin;
+                            Index = (i - MQMargin) / MultiQuestion.QUESTION_NUM * MultiQuestion.QUESTION_NUM + MQMargin;
                         }
                         else
                         {
@@ -264,7 +264,7 @@ namespace ITPassport.Data
             }
             if (quest.Quest.Type == ExamQuestType.Multi)
             {
-                if (Index > 0 && (Index - MQMargin) / 4 == (Index - MQMargin - 1) / 4)
+                if (Index > 0 && (Index - MQMargin) / MultiQuestion.QUESTION_NUM == (Index - MQMargin - 1) / MultiQuestion.QUESTION_NUM)
                 {
                     return true;
                 }
@@ -297,7 +297,7 @@ namespace ITPassport.Data
             }
             if (quest.Quest.Type == ExamQuestType.Multi)
             {
-                if (Index < quests.Count - 1 && (Index - MQMargin) / 4 == (Index - MQMargin + 1) / 4)
+                if (Index < quests.Count - 1 && (Index - MQMargin) / MultiQuestion.QUESTION_NUM == (Index - MQMargin + 1) / MultiQuestion.QUESTION_NUM)
                 {
                     return true;
                 }
@@ -359,8 +359,8 @@ namespace ITPassport.Data
             else if (q.Type == ExamQuestType.Multi)
             {
                 // With MQMargin 2 and index 9, start is 4 + 2 = 6.
-                int start = (index - MQMargin) / 4 * 4 + MQMargin;
-                for (int i = start; i < start + 4; i++)
+                int start = (index - MQMargin) / MultiQuestion.QUESTION_NUM * MultiQuestion.QUESTION_NUM + MQMargin;
+                for (int i = start; i < start + MultiQuestion.QUESTION_NUM; i++)
                 {
                     ExamQuestion quest2 = Questions[i];
                     if (Kind == ExamPutType.Single && i == Index ||
@@ -389,13 +389,13 @@ namespace ITPassport.Data
                 }
                 else
                 {
-                    int start = (i - MQMargin) / 4 * 4 + MQMargin;
-                    for (int j = start; j < start + 4; j++)
+                    int start = (i - MQMargin) / MultiQuestion.QUESTION_NUM * MultiQuestion.QUESTION_NUM + MQMargin;
+                    for (int j = start; j < start + MultiQuestion.QUESTION_NUM; j++)
                     {
                         ExamQuestion question = Questions[j];
                         question.IsReview = true;
                     }
-                    i = start + 4;
+                    i = start + MultiQuestion.QUESTION_NUM;
                 }
             }
         }
@@ -412,7 +412,7 @@ namespace ITPassport.Data
                 ExamQuestion quest = Questions[i];
                 if (quest.Quest.Type == ExamQuestType.Multi)
                 {
-                    MQMargin = i - (i / 4) * 4;
+                    MQMargin = i - (i / MultiQuestion.QUESTION_NUM) * MultiQuestion.QUESTION_NUM;
                     break;
                 }
             }

@@ -621,10 +621,10 @@ namespace ITPassport.View
                     {
                         // For an exam, a non-Single question starts a block of four consecutive
                         // entries. If any entry in the block is ticked, the whole block is copied,
-                        // and only the ticked entries are flagged for review. The j += 3 together
-                        // with the loop's j++ moves to the next block.
+                        // and only the ticked entries are flagged for review. The j += QUESTION_NUM - 1
+                        // together with the loop's j++ moves to the next block.
                         bool groupChecked = false;
-                        for (int k = j; k < (j + 4); k++)
+                        for (int k = j; k < (j + MultiQuestion.QUESTION_NUM); k++)
                         {
                             if (result.Questions[k].IsCheck)
                             {
@@ -634,7 +634,7 @@ namespace ITPassport.View
                         }
                         if (groupChecked)
                         {
-                            for (int k = j; k < (j + 4); k++)
+                            for (int k = j; k < (j + MultiQuestion.QUESTION_NUM); k++)
                             {
                                 ExamQuestion copy = new ExamQuestion(result.Questions[k]);
                                 if (copy.IsCheck)
@@ -644,7 +644,7 @@ namespace ITPassport.View
                                 newResult.Questions.Add(copy);
                             }
                         }
-                        j += 3;
+                        j += MultiQuestion.QUESTION_NUM - 1;
                     }
                 }
                 newResult.SetMultiQuestMargin();
