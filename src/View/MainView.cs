@@ -254,9 +254,9 @@ namespace ITPassport.View
 			dialog.ExamNum = this.Data.Exam.Result.Questions.Count;
 			if ( examType >= 1 )
 			{
-				dialog.ExamTime = 120;
+				dialog.ExamTime = AppData.DEFAULT_EXAM_TIME2;
 			} else {
-				dialog.ExamTime = 165;
+				dialog.ExamTime = AppData.DEFAULT_EXAM_TIME;
 			}
 			// 時間が選択されたら
 			if (dialog.ShowDialog() == DialogResult.OK)
