@@ -42,15 +42,6 @@ namespace ITPassport.View
 			{
 				this.AutoScaleMode = AutoScaleMode.None;
 			}
-			else
-			{
-				float tmpConvX = dpiX / 96f;
-				float tmpConvY = dpiY / 96f;
-				float tmpCurrentWidth = CurrentAutoScaleDimensions.Width;
-				float tmpCurrentHeight = CurrentAutoScaleDimensions.Height;
-				float tmpScaleDimensionsWidth = tmpCurrentWidth / tmpConvX;
-				float tmpScaleDimensionsHeight = tmpCurrentHeight / tmpConvY;
-			}
 
 
 			//DPIが異常だったとしても大丈夫なように初期化
